@@ -18,7 +18,13 @@ namespace BgdDown
             string strAgentCode;
             string[] savedContent;
 
-            System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("UNREADABLE_CULTURE");
+            try
+            {
+                System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("UNREADABLE_CULTURE");
+            }
+            catch (System.Globalization.CultureNotFoundException)
+            {
+            }
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
