@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using BgdDown.WebService;
 using DevExpress.XtraEditors;
 
 namespace BgdDown
@@ -20,6 +21,34 @@ namespace BgdDown
                 XtraMessageBox.Show("Please enter your e-mail address.", "Login", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 txtEmail.Focus();
                 return;
+            }
+
+            UserInfo userInfo;
+            EmailType emailType;
+            using (BgdDownWebServiceSoapClient client = new BgdDownWebServiceSoapClient())
+            {
+                emailType = client.ValidationEmail(email, Global.AgentCode, out userInfo);
+            }
+
+            switch (emailType)
+            {
+                case EmailType.Succeed:
+                    Global.Email = email;
+                    Global.UserInfo = userInfo;
+                    Global.CpCode = userInfo.CpCode;
+                    if (ConfigHelper.ExistsConfig())
+                    {
+                        ConfigHelper.SaveConfig("UNREADABLE_KEY_3", email);
+                    }
+                    DialogResult = DialogResult.OK;
+                    Close();
+                    break;
+                case EmailType.InfoGap:
+                    XtraMessageBox.Show("This e-mail address has not been validated yet.", "Login", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    break;
+                default:
+                    XtraMessageBox.Show("This e-mail address is not registered.", "Login", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    break;
             }
         }
 

@@ -1,12 +1,49 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using BgdDown.WebService;
 using Xunit;
 
 namespace BgdDown.Tests
 {
+    [Collection("account service")]
     public class LoginWindowTests
     {
+        [Fact]
+        public void SignsInAValidatedAccountAndSavesItsEmailForTheNextStart()
+        {
+            ConfigHelper.SaveConfig("UNREADABLE_KEY_3", "");
+            using (frmLogin form = new frmLogin(AccountServiceFixture.ValidatedEmail))
+            {
+                form.Show();
+                Assert.Empty(ClickClosingMessageBoxes(form, "btnLogin"));
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            Application.DoEvents();
+            Assert.Equal(AccountServiceFixture.ValidatedEmail, Global.UserInfo.Email);
+            string[] values;
+            Assert.True(ConfigHelper.LoadConfig(new[] { "UNREADABLE_KEY_3" }, out values));
+            Assert.Equal(AccountServiceFixture.ValidatedEmail, values[0]);
+        }
+
+        [Fact]
+        public void UnregisteredAndUnvalidatedAddressesAreToldAndStay()
+        {
+            string result;
+            new BgdDownWebServiceSoapClient().RegistEmail(EmailType.Succeed, "unvalidated@example.com", out result);
+            foreach (string email in new[] { "unknown@example.com", "unvalidated@example.com" })
+            {
+                using (frmLogin form = new frmLogin(email))
+                {
+                    form.Show();
+                    Assert.Single(ClickClosingMessageBoxes(form, "btnLogin"));
+                    Assert.True(form.Visible);
+                    Assert.NotEqual(email, Global.Email);
+                }
+                Application.DoEvents();
+            }
+        }
+
         [Fact]
         public void BlankEmailAsksForTheAddressAndSendsNothing()
         {
