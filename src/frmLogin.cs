@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using BgdDown.WebService;
 using DevExpress.XtraEditors;
@@ -23,11 +24,13 @@ namespace BgdDown
                 return;
             }
 
-            UserInfo userInfo;
+            UserInfo userInfo = null;
             EmailType emailType;
             using (BgdDownWebServiceSoapClient client = new BgdDownWebServiceSoapClient())
             {
-                emailType = client.ValidationEmail(email, Global.AgentCode, out userInfo);
+                // Called from the thread pool: on Mono, a blocking call from this UI thread can wait for a
+                // reply that is posted back to this same thread, and so time out.
+                emailType = Task.Run(() => client.ValidationEmail(email, Global.AgentCode, out userInfo)).GetAwaiter().GetResult();
             }
 
             switch (emailType)
