@@ -195,7 +195,7 @@ namespace BgdDownWebService
         /// <summary>
         /// The address of the client endpoint in src/App.config, which is this program's config too.
         /// </summary>
-        private static string DefaultAddress()
+        public static string DefaultAddress()
         {
             ClientSection client = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
             return client.Endpoints[0].Address.ToString();

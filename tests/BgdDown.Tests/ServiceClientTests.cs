@@ -19,10 +19,7 @@ namespace BgdDown.Tests
 
         public AccountServiceFixture()
         {
-            using (BgdDownWebServiceSoapClient client = new BgdDownWebServiceSoapClient())
-            {
-                host = BgdDownWebService.Program.Open(client.Endpoint.Address.ToString(), new[] { ValidatedEmail });
-            }
+            host = BgdDownWebService.Program.Open(BgdDownWebService.Program.DefaultAddress(), new[] { ValidatedEmail });
         }
 
         public void Dispose()
