@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace BgdDown
@@ -10,7 +9,6 @@ namespace BgdDown
         /// 应用程序的主入口点。
         /// </summary>
         [STAThread]
-        [MethodImpl(MethodImplOptions.NoInlining)]
         static void Main()
         {
             string strRunFlag;
@@ -106,7 +104,6 @@ namespace BgdDown.Properties
         private static object resourceMan;
         private static object resourceCulture;
 
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
         internal Resources()
         {
         }
@@ -114,7 +111,6 @@ namespace BgdDown.Properties
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static System.Resources.ResourceManager ResourceManager
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
             return null;
@@ -123,19 +119,16 @@ namespace BgdDown.Properties
 
         internal static System.Globalization.CultureInfo Culture
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
             return null;
             }
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
             }
         }
         internal static System.Drawing.Bitmap apply_16x16
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -143,7 +136,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap cancel_16x16
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -151,7 +143,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap chartsrotate_16x16
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -159,7 +150,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap chartsrotate_32x32
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -167,7 +157,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap clear_16x16
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -175,7 +164,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap download_16x16
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -183,7 +171,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap drilldown_16x16
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -191,7 +178,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap drilldownonarguments_chart_16x16
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -199,7 +185,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap drilldownonarguments_chart_32x32
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -207,7 +192,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap drilldownonarguments_pie_16x16
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -215,7 +199,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap drilldownonarguments_pie_32x32
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -223,7 +206,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap edittask_16x16
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -231,7 +213,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap export_16x16
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -239,7 +220,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap export_32x32
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -247,7 +227,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap exporttotxt_16x16
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -255,7 +234,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap exporttotxt_32x32
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -263,7 +241,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap exporttoxls_16x16
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -271,7 +248,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap exporttoxls_32x32
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -279,7 +255,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap navigationbar_16x16
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -287,7 +262,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap newmail_16x16
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -295,7 +269,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap pagemargins_16x16
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -303,7 +276,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap piestyledonut_16x16
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -311,7 +283,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap piestyledonut_32x32
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -319,7 +290,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap piestylepie_16x16
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -327,7 +297,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap piestylepie_32x32
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -335,7 +304,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap print_16x16
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -343,7 +311,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap redo_16x16
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -351,7 +318,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap redo_32x32
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -359,7 +325,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap refresh_16x16
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -367,7 +332,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap saveto_16x16
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -375,7 +339,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap saveto_32x32
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
@@ -383,7 +346,6 @@ namespace BgdDown.Properties
         }
         internal static System.Drawing.Bitmap viewonweb_16x16
         {
-            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
     return null;
