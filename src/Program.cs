@@ -33,10 +33,7 @@ namespace BgdDown
 
             if (ConfigHelper.ExistsConfig())
             {
-                string[] args = new string[1];
-                args[0] = "UNREADABLE_KEY_1";
-
-                if (ConfigHelper.LoadConfig(args, out savedContent))
+                if (ConfigHelper.LoadConfig(new[] { "UNREADABLE_KEY_1" }, out savedContent))
                 {
                     strRunFlag = savedContent[0];
                 }
@@ -49,18 +46,14 @@ namespace BgdDown
                 var bRunning = System.Diagnostics.Process.GetProcessesByName(System.Diagnostics.Process.GetCurrentProcess().ProcessName).Length > 1;
                 if (bRunning)
                 {
-                    DevExpress.XtraEditors.XtraMessageBox.Show("UNREADABLE_MESSAGE", "UNREADABLE_CAPTION", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                    DevExpress.XtraEditors.XtraMessageBox.Show("UNREADABLE_MESSAGE", "UNREADABLE_CAPTION", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
             }
 
             if (ConfigHelper.ExistsConfig())
             {
-                string[] args2 = new string[2];
-                args2[0] = "UNREADABLE_KEY_2";
-                args2[1] = "UNREADABLE_KEY_3";
-
-                if (ConfigHelper.LoadConfig(args2, out savedContent))
+                if (ConfigHelper.LoadConfig(new[] { "UNREADABLE_KEY_2", "UNREADABLE_KEY_3" }, out savedContent))
                 {
                     strAgentCode = savedContent[0];
                     strEmail = savedContent[1];
